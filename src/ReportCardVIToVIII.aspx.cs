@@ -38,4 +38,33 @@ public partial class ReportCardVIToVIII : System.Web.UI.Page
                   lblerrormsg.Visible = true;
               }
           }
+
+          System.Data.DataSet ds = new System.Data.DataSet();
+          System.Data.DataTable dt;
+          bool booleanheaderformat1 = true;
+
+          protected void Page_Load(object sender, EventArgs e)
+          {
+              ds.ReadXml(Server.MapPath("App_Data/marks.xml"));
+              foreach (string rollno in (Request["rollno"] + "").Split(','))
+                  bindstudentmark(rollno);
+              gvreport.DataSource = dt;
+              gvreport.DataBind();
+          }
+
+          void bindheaderformat1()
+          {
+              dt = ds.Tables[0].Clone();
+          }
+
+          void bindvaulesformat1(string rollno)
+          {
+              foreach (System.Data.DataRow row in ds.Tables[0].Rows)
+                  if (Convert.ToString(row["rollno"]) == rollno)
+                  {
+                      dt.ImportRow(row);
+                      return;
+                  }
+              throw new Exception("No student with roll number " + rollno);
+          }
 }
