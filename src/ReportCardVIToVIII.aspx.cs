@@ -29,7 +29,7 @@ public partial class ReportCardVIToVIII : System.Web.UI.Page
                       // Cleared after the header is built so later students reuse it.
                       booleanheaderformat1 = false;
                   }
-                  bindvaulesformat1(rollno);
+                  bindvaluesformat1(rollno);
               }
               catch (Exception ee)
               {
@@ -57,7 +57,7 @@ public partial class ReportCardVIToVIII : System.Web.UI.Page
               dt = ds.Tables[0].Clone();
           }
 
-          void bindvaulesformat1(string rollno)
+          void bindvaluesformat1(string rollno)
           {
               foreach (System.Data.DataRow row in ds.Tables[0].Rows)
                   if (Convert.ToString(row["rollno"]) == rollno)
